@@ -240,20 +240,20 @@ namespace zoom_sdk_demo {
         }
 
         private void sharing_checked(object sender, System.Windows.RoutedEventArgs e) {
-            shareSettingContext?.EnableAccelerateGPUWhenShare(true);
+            shareSettingContext?.EnableAutoFitToWindowWhenViewSharing(true);
         }
 
         private void sharing_unchecked(object sender, System.Windows.RoutedEventArgs e) {
-            shareSettingContext?.EnableAccelerateGPUWhenShare(false);
+            shareSettingContext?.EnableAutoFitToWindowWhenViewSharing(false);
         }
 
 
         private void optimize_checked(object sender, System.Windows.RoutedEventArgs e) {
-            shareSettingContext?.EnableHardwareAcceleratedVideoSharing(true);
+            shareSettingContext?.EnableAccelerateGPUWhenShare(true);
         }
 
         private void optimize_unchecked(object sender, System.Windows.RoutedEventArgs e) {
-            shareSettingContext?.EnableHardwareAcceleratedVideoSharing(false);
+            shareSettingContext?.EnableAccelerateGPUWhenShare(false);
         }
 
         private void annotations_checked(object sender, System.Windows.RoutedEventArgs e) {

@@ -197,6 +197,7 @@ namespace zoom_sdk_demo
             [JsonProperty("token")]     public string token { get; set; }
             [JsonProperty("zoomToken")] public string zoomToken { get; set; }
             [JsonProperty("appUsers")]  public AppUser appUsers { get; set; }
+            [JsonProperty("meetings")]  public System.Collections.Generic.List<MeetingInfo> meetings { get; set; }
         }
 
         public class AppUser
