@@ -95,6 +95,7 @@ namespace supreme
             this.password = password;
             this.svrnum = svrnum;
             this.commentary_enabled = commentary_enabled;
+            authcontext.jwt_token = (string)json["jwt_token"];
 
             textBlock.TextAlignment = TextAlignment.Center;
             muteOnEntryValue = supreme.Properties.Settings.Default["muteOnEntry"].ToString();
@@ -172,6 +173,15 @@ namespace supreme
                 
 
                 Close();
+            }
+            else
+            {
+                listdata = json["matches"].ToObject<List<Dictionary<string, string>>>();
+                listBox.Items.Clear();
+                foreach (Dictionary<string, string> match in listdata)
+                {
+                    listBox.Items.Add(new ListBoxItem { Content = match["name"] });
+                }
             }
         }
         private string getdetails(string val)
@@ -331,6 +341,7 @@ namespace supreme
             CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingParticipantsController().Add_CB_onUserJoin(onUserJoin);
             CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingParticipantsController().Add_CB_onUserLeft(onUserLeft);
             CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingVideoController().Add_CB_onUserVideoStatusChange(onUserVideoStatusChange);
+            CZoomSDKeDotNetWrap.Instance.GetAuthServiceWrap().Add_CB_onAuthenticationReturn(onAuthenticationReturn);
        }
 
         public string GetWebinarName(string tName)

@@ -20,6 +20,8 @@ using System.Reflection;
 using System.Diagnostics;
 using Application = System.Windows.Application;
 using MessageBox = System.Windows.MessageBox;
+using supreme;
+using Properties = supreme.Properties;
 namespace torritia
 {
     public partial class start_join_meeting : Window
@@ -96,7 +98,7 @@ namespace torritia
             this.password = password;
             this.svrnum = svrnum;
             textBlock.TextAlignment = TextAlignment.Center;
-            muteOnEntryValue = torritia.Properties.Settings.Default["muteOnEntry"].ToString();
+            muteOnEntryValue = supreme.Properties.Settings.Default["muteOnEntry"].ToString();
             version_label.Content = "v" + CZoomSDKeDotNetWrap.Instance.GetSDKVersion().ToString();
             if (muteOnEntryValue.Equals("True"))
             {
@@ -139,7 +141,7 @@ namespace torritia
             {
                 if(CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingStatus() == MeetingStatus.MEETING_STATUS_INMEETING)
                 {
-                    CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().Leave(LeaveMeetingCmd.LEAVE_MEETING_CMD_LEAVE);
+                    CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().Leave(LeaveMeetingCmd.LEAVE_MEETING);
                     MessageBox.Show(message);
                 }
                 Close();
@@ -309,7 +311,7 @@ namespace torritia
             {
                 if (listBox.SelectedIndex != -1)
                 {
-                    CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().Leave(LeaveMeetingCmd.LEAVE_MEETING_CMD_LEAVE);
+                    CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().Leave(LeaveMeetingCmd.LEAVE_MEETING);
 
                 }
                 listBox.SelectedIndex = -1;
@@ -526,7 +528,7 @@ namespace torritia
             {
                 if (CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingStatus() == MeetingStatus.MEETING_STATUS_INMEETING)
                 {
-                    CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().Leave(LeaveMeetingCmd.LEAVE_MEETING_CMD_LEAVE);
+                    CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().Leave(LeaveMeetingCmd.LEAVE_MEETING);
                     MessageBox.Show(message);
                 }
                 Close();
