@@ -365,8 +365,6 @@ namespace supreme
             String isActive = null;
             if (this.listBox.SelectedItem != null)
             {
-                this.listBox.Visibility = System.Windows.Visibility.Hidden;
-                this.connecting_to_stream_text.Visibility = System.Windows.Visibility.Visible;
                 for (int x = 0; x < listdata.Count; x++)
                 {
                     DateTime tempSched = DateTime.ParseExact(listdata[x]["schedule"], "yyyy-MM-dd HH:mm:ss",
@@ -395,6 +393,8 @@ namespace supreme
                     return;
                 }
 
+                this.listBox.Visibility = System.Windows.Visibility.Hidden;
+                this.connecting_to_stream_text.Visibility = System.Windows.Visibility.Visible;
 
                 RegisterCallBack();
 
@@ -681,6 +681,7 @@ namespace supreme
             {
                 hard = false;
             }
+            this.Topmost = hard;
         
         }
         
