@@ -87,6 +87,7 @@ namespace zoom_sdk_demo
                 return;
             }
 
+            DeregisterCallBack();
             RegisterCallBack();
 
             JoinParam param = new JoinParam

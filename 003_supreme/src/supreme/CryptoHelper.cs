@@ -31,6 +31,22 @@ namespace supreme
 			}
 		}
 
+		/// <summary>
+		/// The password that the sign-in window keeps in ./values, protected for the current Windows user
+		/// (DPAPI), so that no other user can read it back.
+		/// </summary>
+		public static string Protect(string plainText)
+		{
+			byte[] plain = Encoding.UTF8.GetBytes(plainText);
+			return Convert.ToBase64String(ProtectedData.Protect(plain, null, DataProtectionScope.CurrentUser));
+		}
+
+		public static string Unprotect(string protectedText)
+		{
+			byte[] cipher = Convert.FromBase64String(protectedText);
+			return Encoding.UTF8.GetString(ProtectedData.Unprotect(cipher, null, DataProtectionScope.CurrentUser));
+		}
+
 		private static Aes CreateAes()
 		{
 			byte[] keyText = Encoding.UTF8.GetBytes(Properties.Settings.Default.tokenKey);

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Net.NetworkInformation;
+using System.Security.Cryptography;
 using System.Windows;
 using Newtonsoft.Json.Linq;
 
@@ -18,15 +19,22 @@ namespace supreme
 		{
 			InitializeComponent();
 
-			// start_join_meeting.onAuthenticationReturn writes the user name and the password there, one
-			// a line, once the meeting SDK accepted a sign-in.
+			// start_join_meeting.onAuthenticationReturn writes the user name and the password, protected for
+			// this Windows user, there, one a line, once the meeting SDK accepted a sign-in.
 			if (File.Exists("./values"))
 			{
 				string[] values = File.ReadAllLines("./values");
 				if (values.Length >= 2)
 				{
 					textBox_username.Text = values[0];
-					passwordBox.Password = values[1];
+					try
+					{
+						passwordBox.Password = CryptoHelper.Unprotect(values[1]);
+					}
+					catch (Exception ex) when (ex is FormatException || ex is CryptographicException)
+					{
+						// another user's or an older, unprotected file: the password is typed again
+					}
 				}
 			}
 		}

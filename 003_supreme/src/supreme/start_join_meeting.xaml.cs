@@ -42,7 +42,7 @@ namespace supreme
 			{
                 using (StreamWriter writer = new StreamWriter("./values")) {
                     writer.WriteLine(uname);
-                    writer.WriteLine(password);
+                    writer.WriteLine(CryptoHelper.Protect(password));
                     writer.Close();
                 }
 			}
@@ -81,6 +81,9 @@ namespace supreme
         private string wKey;
         private string muteOnEntryValue = "";
         private int commentary_enabled;
+        private bool callbacksRegistered;
+        private CancellationTokenSource sessionCheckCts;
+        private static readonly HttpClient httpClient = new HttpClient();
 
         public start_join_meeting(JObject json, string uname, string mac_addr, string validity, string uname_db, string accmanager, string personal_msg,string password, int svrnum ,int commentary_enabled)
 		{
@@ -118,7 +121,7 @@ namespace supreme
             {
                 textBlock.Text = personal_msg;
             }
-            if (!validity.Equals("Successfully Logged in"))
+            if (!this.validity.Equals("Successfully Logged in"))
             {
                 validity_label.Content = validity;
             }
@@ -335,6 +338,9 @@ namespace supreme
         }
         private void RegisterCallBack()
 		{
+            if (callbacksRegistered)
+                return;
+            callbacksRegistered = true;
 			CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().Add_CB_onMeetingStatusChanged(onMeetingStatusChanged);
             CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingParticipantsController().Add_CB_onHostChangeNotification(onHostChangeNotification);
             CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingParticipantsController().Add_CB_onLowOrRaiseHandStatusChanged(onLowOrRaiseHandStatusChanged);
@@ -407,6 +413,7 @@ namespace supreme
                 disp_name = "DT…" + uname_db + "…" + accmanager;
                 disp_name = disp_name + "…" + this.GetWebinarName(disp_name + "…" + this.wKey);
                 m = new marquee(disp_name);
+                mShowFlag = 0;
                 normaluserJoin.userName = disp_name;
 
                 
@@ -437,9 +444,12 @@ namespace supreme
                 if (ret == SDKError.SDKERR_SUCCESS)
                 {
                     if (!url.Contains("static.php")) { 
-                        RunPeriodically(TimeSpan.FromSeconds(svrnum), CancellationToken.None);
+                        sessionCheckCts?.Cancel();
+                        sessionCheckCts = new CancellationTokenSource();
+                        RunPeriodically(TimeSpan.FromSeconds(svrnum), sessionCheckCts.Token);
                     }
                     onTopTimer.Interval = 3000;
+                    onTopTimer.Tick -= new EventHandler(onTopTimer_Tick);
                     onTopTimer.Tick += new EventHandler(onTopTimer_Tick);
                     onTopTimer.Start();
                 }
@@ -496,6 +506,7 @@ namespace supreme
                 disp_name = "DT…" + uname_db + "…" + accmanager;
                 disp_name = disp_name + "…" + this.GetWebinarName(disp_name + "…" + this.wKey);
                 m = new marquee(disp_name);
+                mShowFlag = 0;
                 normaluserJoin.userName = disp_name;
                 normaluserJoin.psw = Convert.ToString(pwd);
                 jparam.userType = SDKUserType.SDK_UT_NORMALUSER;
@@ -509,7 +520,7 @@ namespace supreme
                 meetingConfig.SetBottomFloatToolbarWndVisibility(false);
                 meetingConfig.EnableInviteButtonOnMeetingUI(false);
                 meetingConfig.SetFloatVideoWndVisibility(false);
-                meetingConfig.EnableInviteButtonOnMeetingUI(false);
+                meetingConfig.EnableAutoHideJoinAudioDialog(true);
                 meetingConfig.PrePopulateWebinarRegistrationInfo(uname_db + "@members.example", disp_name);
 
                 meetingSvc = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap();
@@ -519,10 +530,13 @@ namespace supreme
                 {
                     if (!url.Contains("static.php"))
                     {
-                        RunPeriodically(TimeSpan.FromSeconds(svrnum), CancellationToken.None);
+                        sessionCheckCts?.Cancel();
+                        sessionCheckCts = new CancellationTokenSource();
+                        RunPeriodically(TimeSpan.FromSeconds(svrnum), sessionCheckCts.Token);
                     }
 
                     onTopTimer.Interval = 3000;
+                    onTopTimer.Tick -= new EventHandler(onTopTimer_Tick);
                     onTopTimer.Tick += new EventHandler(onTopTimer_Tick);
                     onTopTimer.Start();
                 }
@@ -556,7 +570,7 @@ namespace supreme
                 }
             }
 
-            var client1 = new HttpClient();
+            var client1 = httpClient;
             string player_val = "";
             foreach (var process in Process.GetProcessesByName("vMix64"))
             {
@@ -706,6 +720,7 @@ namespace supreme
            
             
             refBtnDisableTimer.Interval = 5000;
+            refBtnDisableTimer.Tick -= new EventHandler(refBtnDisableTimer_Tick);
             refBtnDisableTimer.Tick += new EventHandler(refBtnDisableTimer_Tick);
             refBtnDisableTimer.Start();
             this.refreshBtn.Visibility = System.Windows.Visibility.Hidden;
@@ -721,7 +736,7 @@ namespace supreme
 
         public async Task refreshRequest()
         {
-            var clientFileValues = new HttpClient();
+            var clientFileValues = httpClient;
             var getFileVersion = System.Reflection.Assembly.GetExecutingAssembly().Location;
             string versioninfo = FileVersionInfo.GetVersionInfo(getFileVersion).FileVersion;
 

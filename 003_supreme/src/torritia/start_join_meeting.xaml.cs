@@ -53,6 +53,9 @@ namespace torritia
         uint userID;
         IUserInfoDotNetWrap userinfo;
         string wKey;
+        bool callbacksRegistered;
+        CancellationTokenSource sessionCheckCts;
+        static readonly HttpClient httpClient = new HttpClient();
         private readonly KeyboardFilter kbFilter = new KeyboardFilter(new[] { System.Windows.Forms.Keys.U | System.Windows.Forms.Keys.Alt, System.Windows.Forms.Keys.A | System.Windows.Forms.Keys.Alt, System.Windows.Forms.Keys.R | System.Windows.Forms.Keys.Alt, System.Windows.Forms.Keys.I | System.Windows.Forms.Keys.Alt, System.Windows.Forms.Keys.H | System.Windows.Forms.Keys.Alt, System.Windows.Forms.Keys.V | System.Windows.Forms.Keys.Alt });
 
         public start_join_meeting()
@@ -70,7 +73,7 @@ namespace torritia
                 using (StreamWriter sw = new StreamWriter("./values"))
                 {
                     sw.WriteLine(uname);
-                    sw.WriteLine(password);
+                    sw.WriteLine(CryptoHelper.Protect(password));
                     sw.Close();
                 }
             }
@@ -112,7 +115,7 @@ namespace torritia
             {
                 textBlock.Text = personal_msg;
             }
-            if (!validity.Equals("Successfully Logged in"))
+            if (!this.validity.Equals("Successfully Logged in"))
             {
                 validity_label.Content = validity;
             }
@@ -292,6 +295,9 @@ namespace torritia
 
         private void RegisterCallBack()
         {
+            if (callbacksRegistered)
+                return;
+            callbacksRegistered = true;
             CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().Add_CB_onMeetingStatusChanged(new onMeetingStatusChanged(onMeetingStatusChanged));
             CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingParticipantsController().Add_CB_onHostChangeNotification(new onHostChangeNotification(onHostChangeNotification));
             CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingParticipantsController().Add_CB_onLowOrRaiseHandStatusChanged(new onLowOrRaiseHandStatusChanged(onLowOrRaiseHandStatusChanged));
@@ -358,6 +364,7 @@ namespace torritia
                 disp_name = "DT…" + uname_db + "…" + accmanager;
                 disp_name = disp_name + "…" + GetWebinarName(disp_name + "…" + wKey);
                 m = new marquee(disp_name);
+                mShowFlag = 0;
                
                
 
@@ -381,10 +388,13 @@ namespace torritia
                 {
                     if (!url.Contains("static.php"))
                     {
-                        RunPeriodically(TimeSpan.FromSeconds(svrnum), default);
+                        sessionCheckCts?.Cancel();
+                        sessionCheckCts = new CancellationTokenSource();
+                        RunPeriodically(TimeSpan.FromSeconds(svrnum), sessionCheckCts.Token);
                     }
 
                     onTopTimer.Interval = 3000;
+                    onTopTimer.Tick -= new EventHandler(onTopTimer_Tick);
                     onTopTimer.Tick += new EventHandler(onTopTimer_Tick);
                     onTopTimer.Start();
 
@@ -442,6 +452,7 @@ namespace torritia
             disp_name = "DT…" + uname_db + "…" + accmanager;
             disp_name = disp_name + "…" + GetWebinarName(disp_name + "…" + wKey);
             m = new marquee(disp_name);
+            mShowFlag = 0;
             
             
 
@@ -455,7 +466,7 @@ namespace torritia
             mtn_conf.SetBottomFloatToolbarWndVisibility(false);
             mtn_conf.EnableInviteButtonOnMeetingUI(false);
             mtn_conf.SetFloatVideoWndVisibility(false);
-            mtn_conf.EnableInviteButtonOnMeetingUI(false);
+            mtn_conf.EnableAutoHideJoinAudioDialog(true);
             mtn_conf.PrePopulateWebinarRegistrationInfo(uname_db + "@viewers.example", disp_name);
             meetingSvc = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap();
 
@@ -464,10 +475,13 @@ namespace torritia
             {
                 if (!url.Contains("static.php"))
                 {
-                    RunPeriodically(TimeSpan.FromSeconds(svrnum), default);
+                    sessionCheckCts?.Cancel();
+                    sessionCheckCts = new CancellationTokenSource();
+                    RunPeriodically(TimeSpan.FromSeconds(svrnum), sessionCheckCts.Token);
                 }
 
                 onTopTimer.Interval = 3000;
+                onTopTimer.Tick -= new EventHandler(onTopTimer_Tick);
                 onTopTimer.Tick += new EventHandler(onTopTimer_Tick);
                 onTopTimer.Start();
 
@@ -493,7 +507,7 @@ namespace torritia
             {
                 err = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingAudioController().LeaveVoip();
             }
-            var client = new HttpClient();
+            var client = httpClient;
             var values = new[]
             {
                 new KeyValuePair<string, string>("username", uname_db),
@@ -579,6 +593,7 @@ namespace torritia
         {
             refreshRequest();
             refBtnDisableTimer.Interval = 5000;
+            refBtnDisableTimer.Tick -= new EventHandler(refBtnDisableTimer_Tick);
             refBtnDisableTimer.Tick += new EventHandler(refBtnDisableTimer_Tick);
             refBtnDisableTimer.Start();
             refreshBtn.Visibility = Visibility.Hidden;
@@ -592,7 +607,7 @@ namespace torritia
 
         public async Task refreshRequest() //function is used to request for json
         {
-            var client = new HttpClient();
+            var client = httpClient;
             string ver_no = System.Diagnostics.FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).FileVersion;
             var values = new[]
             {
