@@ -17,15 +17,15 @@ internal unsafe partial class Module1
     /// <summary>
     /// The handler pointer is at offset 4, and offset 0 is the empty tag returned by hvi.
     /// </summary>
-    internal static DALVOBEX.MeetingVideoControllerEventHanlder** hvg(std.aso* _Tuple) => (DALVOBEX.MeetingVideoControllerEventHanlder**)((byte*)_Tuple + 4);
+    internal static ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder** hvg(std.aso* _Tuple) => (ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder**)((byte*)_Tuple + 4);
 
-    internal static DALVOBEX.MeetingVideoControllerEventHanlder** hvh(DALVOBEX.MeetingVideoControllerEventHanlder** _Tid, std.ajh* _Ut) => _Tid;
+    internal static ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder** hvh(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder** _Tid, std.ajh* _Ut) => _Tid;
 
     internal static std.lf* hvi(std.aso* _Tuple) => (std.lf*)_Tuple;
 
     internal static a.ask* hvl(a.ask* _Arg) => _Arg;
 
-    internal static DALVOBEX.MeetingVideoControllerEventHanlder** hvm(DALVOBEX.MeetingVideoControllerEventHanlder** _Arg) => _Arg;
+    internal static ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder** hvm(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder** _Arg) => _Arg;
 
     /// <summary>
     /// The layout is the VideoStatus pointer at offset 0 and the uint pointer at offset 4. hvd, hvy
@@ -48,7 +48,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// huu builds r in place through hwf and returns the same pointer, so calls can be chained.
     /// </summary>
-    internal static std.asj* huu(std.asj* r, a.asn* _Func, DALVOBEX.MeetingVideoControllerEventHanlder** s, std.lf* t)
+    internal static std.asj* huu(std.asj* r, a.asn* _Func, ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder** s, std.lf* t)
     {
         std._One_then_variadic_args_t x = default;
 
@@ -73,13 +73,13 @@ internal unsafe partial class Module1
 
     internal static void hvv(std.he* r, std.he* _Right) => hwj((std.pe*)r, (std.pe*)_Right);
 
-    internal static DALVOBEX.MeetingVideoControllerEventHanlder** hvw(DALVOBEX.MeetingVideoControllerEventHanlder** _Tid, std.asm* __unnamed001) => _Tid;
+    internal static ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder** hvw(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder** _Tid, std.asm* __unnamed001) => _Tid;
 
     internal static uint* hvx(std.lf* __unnamed000, std.asm* _Ut) => *(uint**)((byte*)_Ut + 4);
 
     internal static ZOOMSDK.VideoStatus* hvy(std.lj* __unnamed000, std.asm* _Ut) => *(ZOOMSDK.VideoStatus**)_Ut;
 
-    internal static DALVOBEX.MeetingVideoControllerEventHanlder** hwa(DALVOBEX.MeetingVideoControllerEventHanlder** _Tid, std.ajh* __unnamed001) => _Tid;
+    internal static ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder** hwa(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder** _Tid, std.ajh* __unnamed001) => _Tid;
 
     /// <summary>
     /// The slot is set to whatever hwp returns for the value, so the slot is written only after hwp
@@ -111,15 +111,15 @@ internal unsafe partial class Module1
     /// Only the handler pointer at offset 4 is written. The empty tag at offset 0 holds no data,
     /// and s is never used.
     /// </summary>
-    internal static std.aso* hwm(std.aso* r, DALVOBEX.MeetingVideoControllerEventHanlder** _This_arg, std.lf* s)
+    internal static std.aso* hwm(std.aso* r, ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder** _This_arg, std.lf* s)
     {
-        *(DALVOBEX.MeetingVideoControllerEventHanlder**)((byte*)r + 4) = *(DALVOBEX.MeetingVideoControllerEventHanlder**)_This_arg;
+        *(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder**)((byte*)r + 4) = *(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder**)_This_arg;
         return r;
     }
 
-    internal static std.asl* hwn(std.asl* r, DALVOBEX.MeetingVideoControllerEventHanlder** _This_arg, std.lf* s, std.lj* t)
+    internal static std.asl* hwn(std.asl* r, ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder** _This_arg, std.lf* s, std.lj* t)
     {
-        *(DALVOBEX.MeetingVideoControllerEventHanlder**)((byte*)r + 4) = *(DALVOBEX.MeetingVideoControllerEventHanlder**)_This_arg;
+        *(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder**)((byte*)r + 4) = *(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder**)_This_arg;
         return r;
     }
 
@@ -196,15 +196,15 @@ internal unsafe partial class Module1
 
     internal static std.vw* hxh(std.vw* r) => r;
 
-    internal static std.aso* hxi(std.aso* r, std._Exact_args_t __unnamed000, DALVOBEX.MeetingVideoControllerEventHanlder** _This_arg, std.lf* s)
+    internal static std.aso* hxi(std.aso* r, std._Exact_args_t __unnamed000, ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder** _This_arg, std.lf* s)
     {
-        *(DALVOBEX.MeetingVideoControllerEventHanlder**)((byte*)r + 4) = *(DALVOBEX.MeetingVideoControllerEventHanlder**)_This_arg;
+        *(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder**)((byte*)r + 4) = *(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder**)_This_arg;
         return r;
     }
 
-    internal static std.asl* hxj(std.asl* r, std._Exact_args_t __unnamed000, DALVOBEX.MeetingVideoControllerEventHanlder** _This_arg, std.lf* s, std.lj* t)
+    internal static std.asl* hxj(std.asl* r, std._Exact_args_t __unnamed000, ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder** _This_arg, std.lf* s, std.lj* t)
     {
-        *(DALVOBEX.MeetingVideoControllerEventHanlder**)((byte*)r + 4) = *(DALVOBEX.MeetingVideoControllerEventHanlder**)_This_arg;
+        *(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder**)((byte*)r + 4) = *(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder**)_This_arg;
         return r;
     }
 
@@ -229,9 +229,9 @@ internal unsafe partial class Module1
     /// <summary>
     /// This copies the pointed-to handler pointer, not the address of the caller's variable.
     /// </summary>
-    internal static std.asw* hxt(std.asw* r, DALVOBEX.MeetingVideoControllerEventHanlder** _Arg)
+    internal static std.asw* hxt(std.asw* r, ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder** _Arg)
     {
-        *(DALVOBEX.MeetingVideoControllerEventHanlder**)r = *(DALVOBEX.MeetingVideoControllerEventHanlder**)_Arg;
+        *(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder**)r = *(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder**)_Arg;
         return r;
     }
 
@@ -259,29 +259,29 @@ internal unsafe partial class Module1
     /// If no waiting-room wrapper instance exists, the join event is dropped silently and the user
     /// ID is lost.
     /// </summary>
-    internal static void hxz(DALVOBEX.MeetingWaitingRoomControllerEventHanlder* r, uint userID)
+    internal static void hxz(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder* r, uint userID)
     {
-        if ((DALVOBEX.CMeetingWaitingRoomControllerDotNetWrap.Instance != null))
-            DALVOBEX.CMeetingWaitingRoomControllerDotNetWrap.Instance.procWaitingRoomUserJoin(userID);
+        if ((ZOOM_SDK_DOTNET_WRAP.CMeetingWaitingRoomControllerDotNetWrap.Instance != null))
+            ZOOM_SDK_DOTNET_WRAP.CMeetingWaitingRoomControllerDotNetWrap.Instance.procWaitingRoomUserJoin(userID);
     }
 
     /// <summary>
     /// This follows the same rule as hxz. Leave events that arrive while Instance is null are
     /// discarded.
     /// </summary>
-    internal static void hya(DALVOBEX.MeetingWaitingRoomControllerEventHanlder* r, uint userID)
+    internal static void hya(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder* r, uint userID)
     {
-        if ((DALVOBEX.CMeetingWaitingRoomControllerDotNetWrap.Instance != null))
-            DALVOBEX.CMeetingWaitingRoomControllerDotNetWrap.Instance.procWaitingRoomUserLeft(userID);
+        if ((ZOOM_SDK_DOTNET_WRAP.CMeetingWaitingRoomControllerDotNetWrap.Instance != null))
+            ZOOM_SDK_DOTNET_WRAP.CMeetingWaitingRoomControllerDotNetWrap.Instance.procWaitingRoomUserLeft(userID);
     }
 
-    internal static DALVOBEX.MeetingWaitingRoomControllerEventHanlder* hyb(DALVOBEX.MeetingWaitingRoomControllerEventHanlder* r) => r;
+    internal static ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder* hyb(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder* r) => r;
 
     /// <summary>
     /// The default tag selects the constructor of hyv that takes the function object first and
     /// forwards the rest. hyh is identical.
     /// </summary>
-    internal static std.asy* hyd(std.asy* r, a.asz* _Func, DALVOBEX.MeetingWaitingRoomControllerEventHanlder** s, std.lf* t)
+    internal static std.asy* hyd(std.asy* r, a.asz* _Func, ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder** s, std.lf* t)
     {
         std._One_then_variadic_args_t x = default;
 
@@ -291,19 +291,19 @@ internal unsafe partial class Module1
 
     internal static a.asz* hyg(std.atb* r) => (a.asz*)r;
 
-    internal static DALVOBEX.MeetingWaitingRoomControllerEventHanlder** hyk(std.ata* _Tuple) => (DALVOBEX.MeetingWaitingRoomControllerEventHanlder**)((byte*)_Tuple + 4);
+    internal static ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder** hyk(std.ata* _Tuple) => (ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder**)((byte*)_Tuple + 4);
 
-    internal static DALVOBEX.MeetingWaitingRoomControllerEventHanlder** hyl(DALVOBEX.MeetingWaitingRoomControllerEventHanlder** _Tid, std.ady* _Ut) => _Tid;
+    internal static ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder** hyl(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder** _Tid, std.ady* _Ut) => _Tid;
 
     internal static std.lf* hym(std.ata* _Tuple) => (std.lf*)_Tuple;
 
     internal static a.asz* hyp(a.asz* _Arg) => _Arg;
 
-    internal static DALVOBEX.MeetingWaitingRoomControllerEventHanlder** hyq(DALVOBEX.MeetingWaitingRoomControllerEventHanlder** _Arg) => _Arg;
+    internal static ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder** hyq(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder** _Arg) => _Arg;
 
     internal static std.asy* hyr(std.asy* _Arg) => _Arg;
 
-    internal static std.asy* hyh(std.asy* r, a.asz* _Func, DALVOBEX.MeetingWaitingRoomControllerEventHanlder** s, std.lf* t)
+    internal static std.asy* hyh(std.asy* r, a.asz* _Func, ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder** s, std.lf* t)
     {
         std._One_then_variadic_args_t x = default;
 
@@ -311,11 +311,11 @@ internal unsafe partial class Module1
         return r;
     }
 
-    internal static DALVOBEX.MeetingWaitingRoomControllerEventHanlder** hys(DALVOBEX.MeetingWaitingRoomControllerEventHanlder** _Tid, std.ady* __unnamed001) => _Tid;
+    internal static ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder** hys(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder** _Tid, std.ady* __unnamed001) => _Tid;
 
-    internal static std.ata* hyw(std.ata* r, DALVOBEX.MeetingWaitingRoomControllerEventHanlder** _This_arg, std.lf* s)
+    internal static std.ata* hyw(std.ata* r, ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder** _This_arg, std.lf* s)
     {
-        *(DALVOBEX.MeetingWaitingRoomControllerEventHanlder**)((byte*)r + 4) = *(DALVOBEX.MeetingWaitingRoomControllerEventHanlder**)_This_arg;
+        *(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder**)((byte*)r + 4) = *(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder**)_This_arg;
         return r;
     }
 
@@ -338,9 +338,9 @@ internal unsafe partial class Module1
 
     internal static void hzc(std.atd* r, uint* s) => hyc((std.asy*)((byte*)r + 4), s);
 
-    internal static std.ata* hzf(std.ata* r, std._Exact_args_t __unnamed000, DALVOBEX.MeetingWaitingRoomControllerEventHanlder** _This_arg, std.lf* s)
+    internal static std.ata* hzf(std.ata* r, std._Exact_args_t __unnamed000, ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder** _This_arg, std.lf* s)
     {
-        *(DALVOBEX.MeetingWaitingRoomControllerEventHanlder**)((byte*)r + 4) = *(DALVOBEX.MeetingWaitingRoomControllerEventHanlder**)_This_arg;
+        *(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder**)((byte*)r + 4) = *(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder**)_This_arg;
         return r;
     }
 
@@ -350,9 +350,9 @@ internal unsafe partial class Module1
 
     internal static std.asy* hzi(std.asy* _Arg) => _Arg;
 
-    internal static std.ate* hzk(std.ate* r, DALVOBEX.MeetingWaitingRoomControllerEventHanlder** _Arg)
+    internal static std.ate* hzk(std.ate* r, ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder** _Arg)
     {
-        *(DALVOBEX.MeetingWaitingRoomControllerEventHanlder**)r = *(DALVOBEX.MeetingWaitingRoomControllerEventHanlder**)_Arg;
+        *(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder**)r = *(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder**)_Arg;
         return r;
     }
 
@@ -423,37 +423,37 @@ internal unsafe partial class Module1
     /// ConvertMicList is called only when the wrapper instance exists, so the native list is not
     /// read for an event that gets dropped.
     /// </summary>
-    internal static void hzv(DALVOBEX.AudioSettingContextEventHandler* r, ZOOMSDK.jz* newMics)
+    internal static void hzv(ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler* r, ZOOMSDK.jz* newMics)
     {
-        if ((DALVOBEX.CAudioSettingContextDotNetWrap.Instance != null))
-            DALVOBEX.CAudioSettingContextDotNetWrap.Instance.procComputerMicDeviceChanged(DALVOBEX.CAudioSettingContextDotNetWrap.ConvertMicList(newMics));
+        if ((ZOOM_SDK_DOTNET_WRAP.CAudioSettingContextDotNetWrap.Instance != null))
+            ZOOM_SDK_DOTNET_WRAP.CAudioSettingContextDotNetWrap.Instance.procComputerMicDeviceChanged(ZOOM_SDK_DOTNET_WRAP.CAudioSettingContextDotNetWrap.ConvertMicList(newMics));
     }
 
     /// <summary>
     /// This follows the same rule as hzv for the speaker list. The conversion runs only if Instance
     /// is non-null.
     /// </summary>
-    internal static void hzw(DALVOBEX.AudioSettingContextEventHandler* r, ZOOMSDK.ka* newSpeakers)
+    internal static void hzw(ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler* r, ZOOMSDK.ka* newSpeakers)
     {
-        if ((DALVOBEX.CAudioSettingContextDotNetWrap.Instance != null))
-            DALVOBEX.CAudioSettingContextDotNetWrap.Instance.procComputerSpeakerDeviceChanged(DALVOBEX.CAudioSettingContextDotNetWrap.ConvertSpeakerList(newSpeakers));
+        if ((ZOOM_SDK_DOTNET_WRAP.CAudioSettingContextDotNetWrap.Instance != null))
+            ZOOM_SDK_DOTNET_WRAP.CAudioSettingContextDotNetWrap.Instance.procComputerSpeakerDeviceChanged(ZOOM_SDK_DOTNET_WRAP.CAudioSettingContextDotNetWrap.ConvertSpeakerList(newSpeakers));
     }
 
-    internal static DALVOBEX.AudioSettingContextEventHandler* hzx(DALVOBEX.AudioSettingContextEventHandler* r) => r;
+    internal static ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler* hzx(ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler* r) => r;
 
     /// <summary>
     /// Both sizes are 64-bit and are passed through unchanged, so values above the 32-bit range are
     /// not cut off.
     /// </summary>
-    internal static void iab(DALVOBEX.RecordingSettingContextEventHandler* r, long storage_total_size, long storage_used_size, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool allow_exceed_storage)
+    internal static void iab(ZOOM_SDK_DOTNET_WRAP.RecordingSettingContextEventHandler* r, long storage_total_size, long storage_used_size, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool allow_exceed_storage)
     {
-        if ((DALVOBEX.CRecordingSettingContextDotNetWrap.Instance != null))
-            DALVOBEX.CRecordingSettingContextDotNetWrap.Instance.procCloudRecordingStorageInfo(storage_total_size, storage_used_size, allow_exceed_storage);
+        if ((ZOOM_SDK_DOTNET_WRAP.CRecordingSettingContextDotNetWrap.Instance != null))
+            ZOOM_SDK_DOTNET_WRAP.CRecordingSettingContextDotNetWrap.Instance.procCloudRecordingStorageInfo(storage_total_size, storage_used_size, allow_exceed_storage);
     }
 
-    internal static DALVOBEX.RecordingSettingContextEventHandler* iac(DALVOBEX.RecordingSettingContextEventHandler* r) => r;
+    internal static ZOOM_SDK_DOTNET_WRAP.RecordingSettingContextEventHandler* iac(ZOOM_SDK_DOTNET_WRAP.RecordingSettingContextEventHandler* r) => r;
 
-    internal static std.atg* iaf(std.atg* r, a.atj* _Func, DALVOBEX.AudioSettingContextEventHandler** s, std.lf* t)
+    internal static std.atg* iaf(std.atg* r, a.atj* _Func, ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler** s, std.lf* t)
     {
         std._One_then_variadic_args_t x = default;
 
@@ -469,7 +469,7 @@ internal unsafe partial class Module1
         return r;
     }
 
-    internal static std.ath* iak(std.ath* r, a.atm* _Func, DALVOBEX.AudioSettingContextEventHandler** s, std.lf* t)
+    internal static std.ath* iak(std.ath* r, a.atm* _Func, ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler** s, std.lf* t)
     {
         std._One_then_variadic_args_t x = default;
 
@@ -488,7 +488,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// ibf does the construction, and this method only returns r.
     /// </summary>
-    internal static std.ati* iap(std.ati* r, a.ato* _Func, DALVOBEX.RecordingSettingContextEventHandler** s, std.lf* t, std.lj* x, std.lk* y)
+    internal static std.ati* iap(std.ati* r, a.ato* _Func, ZOOM_SDK_DOTNET_WRAP.RecordingSettingContextEventHandler** s, std.lf* t, std.lj* x, std.lk* y)
     {
         ibf(r, _Func, s, t, x, y);
         return r;
@@ -520,11 +520,11 @@ internal unsafe partial class Module1
 
     internal static void iaz(std.mp* r) => idb(r);
 
-    internal static DALVOBEX.AudioSettingContextEventHandler** ibi(std.atk* _Tuple) => (DALVOBEX.AudioSettingContextEventHandler**)((byte*)_Tuple + 4);
+    internal static ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler** ibi(std.atk* _Tuple) => (ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler**)((byte*)_Tuple + 4);
 
     internal static std.atl* ibj(std.atl* _Arg) => _Arg;
 
-    internal static DALVOBEX.AudioSettingContextEventHandler** ibk(DALVOBEX.AudioSettingContextEventHandler** _Tid, std.atl* _Ut) => _Tid;
+    internal static ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler** ibk(ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler** _Tid, std.atl* _Ut) => _Tid;
 
     internal static std.lf* ibl(std.atk* _Tuple) => (std.lf*)_Tuple;
 
@@ -532,15 +532,15 @@ internal unsafe partial class Module1
 
     internal static std.atn* ibp(std.atn* _Arg) => _Arg;
 
-    internal static DALVOBEX.AudioSettingContextEventHandler** ibq(DALVOBEX.AudioSettingContextEventHandler** _Tid, std.atn* _Ut) => _Tid;
+    internal static ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler** ibq(ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler** _Tid, std.atn* _Ut) => _Tid;
 
     internal static ZOOMSDK.ka** ibr(std.lf* _Tid, std.atn* _Ut) => *(ZOOMSDK.ka***)_Ut;
 
-    internal static DALVOBEX.RecordingSettingContextEventHandler** ibu(std.atp* _Tuple) => (DALVOBEX.RecordingSettingContextEventHandler**)((byte*)_Tuple + 4);
+    internal static ZOOM_SDK_DOTNET_WRAP.RecordingSettingContextEventHandler** ibu(std.atp* _Tuple) => (ZOOM_SDK_DOTNET_WRAP.RecordingSettingContextEventHandler**)((byte*)_Tuple + 4);
 
     internal static std.atq* ibv(std.atq* _Arg) => _Arg;
 
-    internal static DALVOBEX.RecordingSettingContextEventHandler** ibw(DALVOBEX.RecordingSettingContextEventHandler** _Tid, std.atq* _Ut) => _Tid;
+    internal static ZOOM_SDK_DOTNET_WRAP.RecordingSettingContextEventHandler** ibw(ZOOM_SDK_DOTNET_WRAP.RecordingSettingContextEventHandler** _Tid, std.atq* _Ut) => _Tid;
 
     /// <summary>
     /// The three empty tag members sit at offsets 2, 1 and 0 (see ibz and icb), and the handler
@@ -560,7 +560,7 @@ internal unsafe partial class Module1
 
     internal static a.atj* icf(a.atj* _Arg) => _Arg;
 
-    internal static DALVOBEX.AudioSettingContextEventHandler** icg(DALVOBEX.AudioSettingContextEventHandler** _Arg) => _Arg;
+    internal static ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler** icg(ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler** _Arg) => _Arg;
 
     internal static std.atl* ich(std.atl* r, ZOOMSDK.jz** _This_arg)
     {
@@ -582,7 +582,7 @@ internal unsafe partial class Module1
 
     internal static a.ato* icm(a.ato* _Arg) => _Arg;
 
-    internal static DALVOBEX.RecordingSettingContextEventHandler** icn(DALVOBEX.RecordingSettingContextEventHandler** _Arg) => _Arg;
+    internal static ZOOM_SDK_DOTNET_WRAP.RecordingSettingContextEventHandler** icn(ZOOM_SDK_DOTNET_WRAP.RecordingSettingContextEventHandler** _Arg) => _Arg;
 
     internal static std.atq* ico(std.atq* r, long* _This_arg, long* s, bool* t)
     {
@@ -594,7 +594,7 @@ internal unsafe partial class Module1
 
     internal static std.ati* icp(std.ati* _Arg) => _Arg;
 
-    internal static std.ath* ibd(std.ath* r, a.atm* _Func, DALVOBEX.AudioSettingContextEventHandler** s, std.lf* t)
+    internal static std.ath* ibd(std.ath* r, a.atm* _Func, ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler** s, std.lf* t)
     {
         std._One_then_variadic_args_t x = default;
 
@@ -602,7 +602,7 @@ internal unsafe partial class Module1
         return r;
     }
 
-    internal static std.atg* iba(std.atg* r, a.atj* _Func, DALVOBEX.AudioSettingContextEventHandler** s, std.lf* t)
+    internal static std.atg* iba(std.atg* r, a.atj* _Func, ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler** s, std.lf* t)
     {
         std._One_then_variadic_args_t x = default;
 
@@ -660,15 +660,15 @@ internal unsafe partial class Module1
 
     internal static void ide(std.kb* r, std.kb* _Right) => ieh((std.mp*)r, (std.mp*)_Right);
 
-    internal static DALVOBEX.AudioSettingContextEventHandler** idf(DALVOBEX.AudioSettingContextEventHandler** _Tid, std.atl* __unnamed001) => _Tid;
+    internal static ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler** idf(ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler** _Tid, std.atl* __unnamed001) => _Tid;
 
     internal static ZOOMSDK.jz** idg(std.lf* __unnamed000, std.atl* _Ut) => *(ZOOMSDK.jz***)_Ut;
 
-    internal static DALVOBEX.AudioSettingContextEventHandler** idi(DALVOBEX.AudioSettingContextEventHandler** _Tid, std.atn* __unnamed001) => _Tid;
+    internal static ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler** idi(ZOOM_SDK_DOTNET_WRAP.AudioSettingContextEventHandler** _Tid, std.atn* __unnamed001) => _Tid;
 
     internal static ZOOMSDK.ka** idj(std.lf* __unnamed000, std.atn* _Ut) => *(ZOOMSDK.ka***)_Ut;
 
-    internal static DALVOBEX.RecordingSettingContextEventHandler** idl(DALVOBEX.RecordingSettingContextEventHandler** _Tid, std.atq* __unnamed001) => _Tid;
+    internal static ZOOM_SDK_DOTNET_WRAP.RecordingSettingContextEventHandler** idl(ZOOM_SDK_DOTNET_WRAP.RecordingSettingContextEventHandler** _Tid, std.atq* __unnamed001) => _Tid;
 
     internal static long* idm(std.lf* __unnamed000, std.atq* _Ut) => *(long**)((byte*)_Ut + 8);
 
