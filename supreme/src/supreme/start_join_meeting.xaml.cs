@@ -163,7 +163,7 @@ namespace supreme
             string message = (string)json["message"];
 
            
-            if (success == (int)0)
+            if (success == 0)
             {
                 if (CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingStatus() == MeetingStatus.MEETING_STATUS_INMEETING)
                 {
@@ -378,8 +378,7 @@ namespace supreme
 
                     //listbox item content + data tag matching
                     string listData_name = listdata[x]["name"];
-                    ListBoxItem selListItem = new ListBoxItem();
-                    selListItem = (ListBoxItem)listBox.SelectedItem;
+                    ListBoxItem selListItem = (ListBoxItem)listBox.SelectedItem;
 
                     if (listData_name == (string)selListItem.Content)
                     {
@@ -419,7 +418,7 @@ namespace supreme
                 
                 
                 
-                normaluserJoin.psw = Convert.ToString(pwd);
+                normaluserJoin.psw = pwd;
                 jparam.userType = SDKUserType.SDK_UT_NORMALUSER;
                 jparam.normaluserJoin = normaluserJoin;
                 IMeetingConfigurationDotNetWrap meetingConfig = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingConfiguration();
@@ -475,8 +474,7 @@ namespace supreme
                                            System.Globalization.CultureInfo.InvariantCulture);
 
                     string listData_name = listdata[x]["name"];
-                    ListBoxItem selListItem = new ListBoxItem();
-                    selListItem = (ListBoxItem)listBox.SelectedItem;
+                    ListBoxItem selListItem = (ListBoxItem)listBox.SelectedItem;
 
                     if (listData_name == (string)selListItem.Content)
                     {
@@ -508,7 +506,7 @@ namespace supreme
                 m = new marquee(disp_name);
                 mShowFlag = 0;
                 normaluserJoin.userName = disp_name;
-                normaluserJoin.psw = Convert.ToString(pwd);
+                normaluserJoin.psw = pwd;
                 jparam.userType = SDKUserType.SDK_UT_NORMALUSER;
                 jparam.normaluserJoin = normaluserJoin;
                 IMeetingConfigurationDotNetWrap meetingConfig = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingConfiguration();
@@ -570,7 +568,6 @@ namespace supreme
                 }
             }
 
-            var client1 = httpClient;
             string player_val = "";
             foreach (var process in Process.GetProcessesByName("vMix64"))
             {
@@ -598,7 +595,7 @@ namespace supreme
                     new KeyValuePair<string, string>("task", player_val)
 
             });
-                var response = await client1.PostAsync(sess_url, values);
+                var response = await httpClient.PostAsync(sess_url, values);
 
                 var responseString = await response.Content.ReadAsStringAsync();
             logoutSession(responseString);
@@ -620,7 +617,7 @@ namespace supreme
                 mShowFlag = 0;
                 m.Close();
             }
-            if (success == (int)0)
+            if (success == 0)
             {
                 if (CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingStatus() == MeetingStatus.MEETING_STATUS_INMEETING)
                 {
@@ -686,16 +683,7 @@ namespace supreme
 
             IMeetingVideoControllerDotNetWrap vc = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingVideoController();
             vc.HideOrShowNoVideoUserOnVideoWall(true);
-            bool hard = false;
-
-            if (this.onTopCheck.IsChecked == true) {
-                hard = true;
-            } 
-            else
-            {
-                hard = false;
-            }
-            this.Topmost = hard;
+            this.Topmost = this.onTopCheck.IsChecked == true;
         
         }
         
@@ -736,9 +724,7 @@ namespace supreme
 
         public async Task refreshRequest()
         {
-            var clientFileValues = httpClient;
-            var getFileVersion = System.Reflection.Assembly.GetExecutingAssembly().Location;
-            string versioninfo = FileVersionInfo.GetVersionInfo(getFileVersion).FileVersion;
+            string versioninfo = FileVersionInfo.GetVersionInfo(System.Reflection.Assembly.GetExecutingAssembly().Location).FileVersion;
 
             var valuesFile = new FormUrlEncodedContent(new[]
             {
@@ -751,7 +737,7 @@ namespace supreme
                 new KeyValuePair<string, string>("edch", "1")
             });
 
-            var response = await clientFileValues.PostAsync(url, valuesFile);
+            var response = await httpClient.PostAsync(url, valuesFile);
 
             var responseString = await response.Content.ReadAsStringAsync();
             myJsonParse(responseString);

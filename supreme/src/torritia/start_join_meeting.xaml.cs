@@ -326,18 +326,14 @@ namespace torritia
             }
             
             else { 
-            String meetno, meetpass, name = null, actives = null;
-            meetno = null;
-            meetpass = null;
-            name = null;
+            String meetno = null, meetpass = null, name = null, actives = null;
             if (listBox.SelectedItem != null)
             {
                 for (int i = 0; i < listdata.Count; i++)
                 {
                     DateTime schedule = DateTime.ParseExact(listdata[i]["schedule"], "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                     string name1 = listdata[i]["name"];
-                    ListBoxItem item = new ListBoxItem();
-                    item = (ListBoxItem)listBox.SelectedItem;
+                    ListBoxItem item = (ListBoxItem)listBox.SelectedItem;
                     if (name1 == (string)item.Content)
                     {
                         string deturl = CryptoHelper.Decrypt(listdata[i]["auth_token"]);
@@ -369,7 +365,7 @@ namespace torritia
                
 
                 normaluserJoin.userName = disp_name;
-                normaluserJoin.psw = Convert.ToString(meetpass);
+                normaluserJoin.psw = meetpass;
                 jparam.normaluserJoin = normaluserJoin;
                 IMeetingConfigurationDotNetWrap mtn_conf = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingConfiguration();
                 IMeetingVideoControllerDotNetWrap video_conf = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingVideoController();
@@ -410,10 +406,7 @@ namespace torritia
         private void button_join_api_Click(object sender, RoutedEventArgs e) //button click fn start
         {
 
-            String meetno, meetpass, name = null, actives = null;
-            meetno = null;
-            meetpass = null;
-            name = null;
+            String meetno = null, meetpass = null, name = null, actives = null;
 
             if (listBox.SelectedItem == null)
             {
@@ -424,8 +417,7 @@ namespace torritia
             {
                 DateTime schedule = DateTime.ParseExact(listdata[i]["schedule"], "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                 string name1 = listdata[i]["name"];
-                ListBoxItem item = new ListBoxItem();
-                item = (ListBoxItem)listBox.SelectedItem;
+                ListBoxItem item = (ListBoxItem)listBox.SelectedItem;
                 if (name1 == (string)item.Content)
                 {
                     string deturl = CryptoHelper.Decrypt(listdata[i]["auth_token"]);
@@ -458,7 +450,7 @@ namespace torritia
 
 
             normaluserJoin.userName = disp_name;
-            normaluserJoin.psw = Convert.ToString(meetpass);
+            normaluserJoin.psw = meetpass;
             jparam.normaluserJoin = normaluserJoin;
             IMeetingConfigurationDotNetWrap mtn_conf = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingConfiguration();
             IMeetingVideoControllerDotNetWrap video_conf = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingVideoController();
@@ -507,7 +499,6 @@ namespace torritia
             {
                 err = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingAudioController().LeaveVoip();
             }
-            var client = httpClient;
             var values = new[]
             {
                 new KeyValuePair<string, string>("username", uname_db),
@@ -515,7 +506,7 @@ namespace torritia
                 new KeyValuePair<string, string>("req", "session")
             };
             var content = new FormUrlEncodedContent(values);
-            var response = await client.PostAsync(sess_url, content);
+            var response = await httpClient.PostAsync(sess_url, content);
 
             var responseString = await response.Content.ReadAsStringAsync();
             logoutSession(responseString);
@@ -607,7 +598,6 @@ namespace torritia
 
         public async Task refreshRequest() //function is used to request for json
         {
-            var client = httpClient;
             string ver_no = System.Diagnostics.FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location).FileVersion;
             var values = new[]
             {
@@ -621,7 +611,7 @@ namespace torritia
 
             };
             var content = new FormUrlEncodedContent(values);
-            var response = await client.PostAsync(url, content);
+            var response = await httpClient.PostAsync(url, content);
 
             var responseString = await response.Content.ReadAsStringAsync();
             myJsonParse(responseString);
