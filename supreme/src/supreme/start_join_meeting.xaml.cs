@@ -382,11 +382,11 @@ namespace supreme
 
                     if (listData_name == (string)selListItem.Content)
                     {
-                        String tempString = CryptoHelper.Decrypt(listdata[x]["auth_token"]);
+                        String decryptedToken = CryptoHelper.Decrypt(listdata[x]["auth_token"]);
 
-                        mid = tempString.Split(',')[0];
-                        pwd = tempString.Split(',')[1];
-                        wKey = tempString.Split(',')[0];
+                        mid = decryptedToken.Split(',')[0];
+                        pwd = decryptedToken.Split(',')[1];
+                        wKey = decryptedToken.Split(',')[0];
                         tname = listdata[x]["name"];
                         isActive = listdata[x]["active"];
                     }
@@ -424,12 +424,12 @@ namespace supreme
                 IMeetingConfigurationDotNetWrap meetingConfig = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingConfiguration();
                 IMeetingVideoControllerDotNetWrap videoController = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingVideoController();
 
-                IMeetingUIControllerDotNetWrap iuicJoinParam = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetUIController();
+                IMeetingUIControllerDotNetWrap uiController = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetUIController();
 
 
-                iuicJoinParam.ChangeFloatoActiveSpkVideoSize(SDKFloatVideoType.FLOATVIDEO_Minimize);
-                iuicJoinParam.SwitchMinimizeUIMode4FristScreenMeetingUIWnd(SDKMinimizeUIMode.SDK_MINIMIZE_UI_MODE_NONE);
-                iuicJoinParam.SwitchFloatVideoToGalleryMod();
+                uiController.ChangeFloatoActiveSpkVideoSize(SDKFloatVideoType.FLOATVIDEO_Minimize);
+                uiController.SwitchMinimizeUIMode4FristScreenMeetingUIWnd(SDKMinimizeUIMode.SDK_MINIMIZE_UI_MODE_NONE);
+                uiController.SwitchFloatVideoToGalleryMod();
                 meetingConfig.SetBottomFloatToolbarWndVisibility(false);
                 meetingConfig.EnableInviteButtonOnMeetingUI(false);
                 meetingConfig.SetFloatVideoWndVisibility(false);
@@ -478,10 +478,10 @@ namespace supreme
 
                     if (listData_name == (string)selListItem.Content)
                     {
-                        String tempString = CryptoHelper.Decrypt(listdata[x]["auth_token"]);
-                        mid = tempString.Split(',')[0];
-                        pwd = tempString.Split(',')[1];
-                        wKey = tempString.Split(',')[0];
+                        String decryptedToken = CryptoHelper.Decrypt(listdata[x]["auth_token"]);
+                        mid = decryptedToken.Split(',')[0];
+                        pwd = decryptedToken.Split(',')[1];
+                        wKey = decryptedToken.Split(',')[0];
                         tname = listdata[x]["name"];
                         isActive = listdata[x]["active"];
                     }
@@ -512,9 +512,9 @@ namespace supreme
                 IMeetingConfigurationDotNetWrap meetingConfig = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingConfiguration();
                 IMeetingVideoControllerDotNetWrap videoController = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetMeetingVideoController();
 
-                IMeetingUIControllerDotNetWrap iuicJoinParam = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetUIController();
+                IMeetingUIControllerDotNetWrap uiController = CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().GetUIController();
 
-                iuicJoinParam.SwitchFloatVideoToGalleryMod();
+                uiController.SwitchFloatVideoToGalleryMod();
                 meetingConfig.SetBottomFloatToolbarWndVisibility(false);
                 meetingConfig.EnableInviteButtonOnMeetingUI(false);
                 meetingConfig.SetFloatVideoWndVisibility(false);

@@ -332,14 +332,14 @@ namespace torritia
                 for (int i = 0; i < listdata.Count; i++)
                 {
                     DateTime schedule = DateTime.ParseExact(listdata[i]["schedule"], "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
-                    string name1 = listdata[i]["name"];
+                    string listData_name = listdata[i]["name"];
                     ListBoxItem item = (ListBoxItem)listBox.SelectedItem;
-                    if (name1 == (string)item.Content)
+                    if (listData_name == (string)item.Content)
                     {
-                        string deturl = CryptoHelper.Decrypt(listdata[i]["auth_token"]);
-                        meetno = deturl.Split(',')[0];
-                        meetpass = deturl.Split(',')[1];
-                        wKey = deturl.Split(',')[0];
+                        string decryptedToken = CryptoHelper.Decrypt(listdata[i]["auth_token"]);
+                        meetno = decryptedToken.Split(',')[0];
+                        meetpass = decryptedToken.Split(',')[1];
+                        wKey = decryptedToken.Split(',')[0];
                         name = listdata[i]["name"];
                         actives = listdata[i]["active"];
                     }
@@ -416,14 +416,14 @@ namespace torritia
             for (int i = 0; i < listdata.Count; i++)
             {
                 DateTime schedule = DateTime.ParseExact(listdata[i]["schedule"], "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
-                string name1 = listdata[i]["name"];
+                string listData_name = listdata[i]["name"];
                 ListBoxItem item = (ListBoxItem)listBox.SelectedItem;
-                if (name1 == (string)item.Content)
+                if (listData_name == (string)item.Content)
                 {
-                    string deturl = CryptoHelper.Decrypt(listdata[i]["auth_token"]);
-                    meetno = deturl.Split(',')[0];
-                    meetpass = deturl.Split(',')[1];
-                    wKey = deturl.Split(',')[0];
+                    string decryptedToken = CryptoHelper.Decrypt(listdata[i]["auth_token"]);
+                    meetno = decryptedToken.Split(',')[0];
+                    meetpass = decryptedToken.Split(',')[1];
+                    wKey = decryptedToken.Split(',')[0];
                     name = listdata[i]["name"];
                     actives = listdata[i]["active"];
                 }
