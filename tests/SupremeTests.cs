@@ -12,10 +12,10 @@ namespace tests
         {
             string auth_token = CryptoHelper.Encrypt("85012345678,s3cr€t");
             Assert.NotEqual("85012345678,s3cr€t", auth_token);
-            string tempString = CryptoHelper.Decrypt(auth_token);
-            Assert.Equal("85012345678", tempString.Split(',')[0]);
-            Assert.Equal("s3cr€t", tempString.Split(',')[1]);
-            Assert.Equal(85012345678UL, Convert.ToUInt64(tempString.Split(',')[0]));
+            string decryptedToken = CryptoHelper.Decrypt(auth_token);
+            Assert.Equal("85012345678", decryptedToken.Split(',')[0]);
+            Assert.Equal("s3cr€t", decryptedToken.Split(',')[1]);
+            Assert.Equal(85012345678UL, Convert.ToUInt64(decryptedToken.Split(',')[0]));
         }
 
         /// <summary>GetWebinarName keeps the first five characters, the same for the same name.</summary>
